@@ -1,7 +1,7 @@
 using LordaRen.Classes;
 using LordaRen.Classes.Modelo;
 using LordaRen.Modelo;
-using Linx.MobService.Service;
+using Beltaro.MobService.Service;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -10,12 +10,9 @@ using System.Xml;
 using System.Web;
 using LordaRen.Modelo;
 using LordaRen.Classes.Utils;
-using LordaRen.Classes.Enums;
-using LordaRen.Logging;
 using Newtonsoft.Json;
 using LordaRen.Classes.Modelo;
 using LordaRen.Classes;
-using LordaRen.Lib;
 using static LordaRen.Classes.Utils.PdfToImageHelper;
 using System.Web.Hosting;
 
@@ -27,7 +24,7 @@ namespace LordaRen
         public static string TIPO_VENDA_MESA = "MESA";
         public static string VERSAO = "8.00";
 
-        private String _stringSeguranca = App.SETTING_KEY_STRING_SEGURANCA;
+        private String _stringSeguranca = App.SettingStringSeguranca();
         private LordaRen.RallevelService.IwsDegustservice _iwsRallevelService = new LordaRen.RallevelService.IwsDegustservice();
 
         public String IdentificaoDispositivo
@@ -277,7 +274,7 @@ namespace LordaRen
 					// double.Parse uses the server's current culture, so the device must send
 					// produto.Valor in that culture's decimal format.
 					double valorBase = double.Parse(produto.Valor);      
-					_iwsRallevelService.CalcularPrecoComposicao(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, itensXml, out retorno);
+					_iwsRallevelService.CalcularPrecoComposicao(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, itensXml, ref retorno);
 				}
 				catch (Exception ex)
 				{
@@ -319,8 +316,8 @@ namespace LordaRen
                 try
                 {
                     double valorBase = double.Parse(produto.Valor);
-                    _iwsRallevelService.CalcularPrecoComposicao(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, itensXml, out valor);
-                    _iwsRallevelService.RealizarComposicaoProduto(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, produto.Quantidade, produto.Composto, itensXml, out retComp, false);
+                    _iwsRallevelService.CalcularPrecoComposicao(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, itensXml, ref valor);
+                    _iwsRallevelService.RealizarComposicaoProduto(_stringSeguranca, identificacaoDispositivo, produto.Produto, produto.Nivel, valorBase, produto.Quantidade, produto.Composto, itensXml, ref retComp, false);
 
                     DataSet dtsRetorno = new DataSet();
                     dtsRetorno.ReadXml(new StringReader(retComp), System.Data.XmlReadMode.Auto);
@@ -396,7 +393,7 @@ namespace LordaRen
             String[] retorno = new String[2] { "", "" };
             try
             {
-                if (_iwsRallevelService.ValidarUsuario(_stringSeguranca, identificacaoDispositivo, usuario, senha, out retorno[1]))
+                if (_iwsRallevelService.ValidarUsuario(_stringSeguranca, identificacaoDispositivo, usuario, senha, ref retorno[1]))
                     retorno[0] = "OK";
             }
             catch (Exception ex)
@@ -442,7 +439,7 @@ namespace LordaRen
 				string mensagemErro = "";
                 string retVenda = "";
 
-				_iwsRallevelService.GravarPreVenda(_stringSeguranca, identificacaoDispositivo, xmlPrevenda, usuarioCodigo, ps_VenUNico, ps_VenUnicoCPFCNPJ, ps_VenUnicotransacao, ps_VenUnicoPromoCode, ps_VersaoApk, "N", pi_Ven_UnicoPontResg, pr_UnicoValResg, pr_UnicoValPonto, pr_UnicoVlrDesctoReshop, identificacaoCliente, ps_PreVendaComPagamento, ps_NomeIntegracao, ps_InfoAdicional, ps_NomeCliente, ps_VitLanctoExcluir, out retVenda, out preVendaControle, out mensagemErro, desconsiderarConfigPagamento, pb_ValidarUltimoLancamento, pb_Integracao, pb_AlterarVenda);
+				_iwsRallevelService.GravarPreVenda(_stringSeguranca, identificacaoDispositivo, xmlPrevenda, usuarioCodigo, ps_VenUNico, ps_VenUnicoCPFCNPJ, ps_VenUnicotransacao, ps_VenUnicoPromoCode, ps_VersaoApk, "N", pi_Ven_UnicoPontResg, pr_UnicoValResg, pr_UnicoValPonto, pr_UnicoVlrDesctoReshop, identificacaoCliente, ps_PreVendaComPagamento, ps_NomeIntegracao, ps_InfoAdicional, ps_NomeCliente, ps_VitLanctoExcluir, ref retVenda, ref preVendaControle, ref mensagemErro, desconsiderarConfigPagamento, pb_ValidarUltimoLancamento, pb_Integracao, pb_AlterarVenda);
 
                 // preVendaControle is also an out argument of the server call, so this holds the
                 // control number the server assigned, not the value passed in.
@@ -493,11 +490,11 @@ namespace LordaRen
                string mensagemErro = "";
                 string retVenda = "";
 
-               bool gravado = _iwsRallevelService.GravarVendaMesa(_stringSeguranca, identificacaoDispositivo, mesa, usuarioCodigo, xmlVendaMesa, ps_VersaoApk, pc_VenUnicoValPonto, out mensagemErro, out retVenda, ps_NomeIntegracao, pb_ValidarUltimoLancamento, pb_Integracao);
+               bool gravado = _iwsRallevelService.GravarVendaMesa(_stringSeguranca, identificacaoDispositivo, mesa, usuarioCodigo, xmlVendaMesa, ps_VersaoApk, pc_VenUnicoValPonto, ref mensagemErro, ref retVenda, ps_NomeIntegracao, pb_ValidarUltimoLancamento, pb_Integracao);
 
-                if (!string.IsNullOrEmpty(xmlVendaMesa))
+                if (!string.IsNullOrEmpty(retVenda))
                 {
-                        retorno.SetXmlToObjectRetorno(xmlVendaMesa);
+                        retorno.SetXmlToObjectRetorno(retVenda);
                 }
                 retorno.MsgErro = mensagemErro;
             }
@@ -515,7 +512,7 @@ namespace LordaRen
             try
             {
                 string mensagemErro = "";
-                bool gravado = _iwsRallevelService.GravarVendaCartao(_stringSeguranca, identificacaoDispositivo, cartao, usuarioCodigo, xmlVendaCartao, ps_VersaoApk, enviarProducao, infoAdic, pc_VenUnicoValPonto, out mensagemErro, ps_NomeIntegracao, pb_ValidarUltimoLancamento, pb_Integracao);
+                bool gravado = _iwsRallevelService.GravarVendaCartao(_stringSeguranca, identificacaoDispositivo, cartao, usuarioCodigo, xmlVendaCartao, ps_VersaoApk, enviarProducao, infoAdic, pc_VenUnicoValPonto, ref mensagemErro, ps_NomeIntegracao, pb_ValidarUltimoLancamento, pb_Integracao);
 
                 retorno.MsgErro = mensagemErro;
             }
@@ -1135,7 +1132,7 @@ namespace LordaRen
             try
             {
                 double v_nivelValor = Convert.ToDouble(produtoValor);
-                bool foiConectado = _iwsRallevelService.RealizarComposicaoProduto(_stringSeguranca, identificacaoDispositivo, produtoCodigoPrincipal, Convert.ToInt16(produtoNivel), v_nivelValor, produtoQuantidade, Convert.ToInt16(sequencial), xmlCompor, out retorno, false);
+                bool foiConectado = _iwsRallevelService.RealizarComposicaoProduto(_stringSeguranca, identificacaoDispositivo, produtoCodigoPrincipal, Convert.ToInt16(produtoNivel), v_nivelValor, produtoQuantidade, Convert.ToInt16(sequencial), xmlCompor, ref retorno, false);
                 DataSet dtsRetorno = new DataSet();
                 StringReader xmlStream = new StringReader(retorno);
                 dtsRetorno.ReadXml(xmlStream, System.Data.XmlReadMode.Auto);
@@ -1170,7 +1167,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.RealizarCombinacaoProduto(_stringSeguranca, identificacaoDispositivo, vitCombinado, xmlCombinar, out retorno, false);
+                bool foiConectado = _iwsRallevelService.RealizarCombinacaoProduto(_stringSeguranca, identificacaoDispositivo, vitCombinado, xmlCombinar, ref retorno, false);
                 DataSet dtsRetorno = new DataSet();
                 StringReader xmlStream = new StringReader(retorno);
                 dtsRetorno.ReadXml(xmlStream, System.Data.XmlReadMode.Auto);
@@ -1201,7 +1198,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.ConsTravaMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, out mesaExiste, out gerenciadorAtivo);
+                retorno = _iwsRallevelService.ConsTravaMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, ref mesaExiste, ref gerenciadorAtivo);
             }
             catch (Exception ex)
             {
@@ -1215,7 +1212,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.ConsTravaCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, out cartaoExiste, out gerenciadorAtivo);
+                retorno = _iwsRallevelService.ConsTravaCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, ref cartaoExiste, ref gerenciadorAtivo);
             }
             catch (Exception ex)
             {
@@ -1230,7 +1227,7 @@ namespace LordaRen
 
             try
             {
-                retorno = _iwsRallevelService.ConsSituacaoMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, out situacaoMesa, out strCpfCnpj, out qtdeCli, ref pc_TotalPontosRegatadosReshop);
+                retorno = _iwsRallevelService.ConsSituacaoMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, ref situacaoMesa, ref strCpfCnpj, ref qtdeCli, ref pc_TotalPontosRegatadosReshop);
             }
             catch (Exception ex)
             {
@@ -1248,9 +1245,9 @@ namespace LordaRen
 
             try
             {
-                retorno = _iwsRallevelService.ConsSituacaoPreVenda(_stringSeguranca, identificacaoDispositivo, codigoPreVenda, out situacaoPreVenda, out strCpfCnpj
-                    , out ps_Unico, out ps_UnicoTransacao, out ps_UnicoValPonto, out ps_VlrDesctoReshop, out ps_UnicoPromoCode, out ps_UnicoValResg, out qtdeCli, ref pc_TotalPontosRegatadosReshop
-                    , out ps_CPFCNPJ);
+                retorno = _iwsRallevelService.ConsSituacaoPreVenda(_stringSeguranca, identificacaoDispositivo, codigoPreVenda, ref situacaoPreVenda, ref strCpfCnpj
+                    , ref ps_Unico, ref ps_UnicoTransacao, ref ps_UnicoValPonto, ref ps_VlrDesctoReshop, ref ps_UnicoPromoCode, ref ps_UnicoValResg, ref qtdeCli, ref pc_TotalPontosRegatadosReshop
+                    , ref ps_CPFCNPJ);
             }
             catch (Exception ex)
             {
@@ -1275,7 +1272,7 @@ namespace LordaRen
                 cartaoPrincipal = 0;
                 string retCartao = "";
 
-                retorno = _iwsRallevelService.ConsSituacaoCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, out situacaoCartao, out retCartao, out qtdeCli, out juntouCartao, out cartaoPrincipal, ref pc_TotalPontosRegatadosReshop);
+                retorno = _iwsRallevelService.ConsSituacaoCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, ref situacaoCartao, ref retCartao, ref qtdeCli, ref juntouCartao, ref cartaoPrincipal, ref pc_TotalPontosRegatadosReshop);
                 inativo = _iwsRallevelService.CartaoInativo(identificacaoDispositivo, codigoCartao);
 
                 try
@@ -1351,7 +1348,7 @@ namespace LordaRen
                 _iwsRallevelService.Timeout = 120000;
                 retorno = _iwsRallevelService.AbrirMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, quantidadePessoasMesa,
                                                        tpvCodigo, codigoPdv, areaLocalizadaMesa,
-                                                       ps_VenUnicoCPFCNPJ, out mensagemErro, piGarCodigo);
+                                                       ps_VenUnicoCPFCNPJ, ref mensagemErro, piGarCodigo);
             }
             catch (Exception ex)
             {
@@ -1368,7 +1365,7 @@ namespace LordaRen
             try
             {
                 retorno = _iwsRallevelService.AbrirCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, quantidadePessoasCartao,
-                                                       tpvCodigo, codigoPdv, infoAdic, ps_VenUnicoCPFCNPJ, codiClient, out mensagemErro);
+                                                       tpvCodigo, codigoPdv, infoAdic, ps_VenUnicoCPFCNPJ, codiClient, ref mensagemErro);
             }
             catch (Exception ex)
             {
@@ -1382,7 +1379,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, out totalProdutosVendidos, out totalCredito, out quantidadeClientesMesa, out quantidadeItensLancados);
+                retorno = _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, codigoMesa, ref totalProdutosVendidos, ref totalCredito, ref quantidadeClientesMesa, ref quantidadeItensLancados);
             }
             catch (Exception ex)
             {
@@ -1396,7 +1393,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.TotalizarCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, out totalProdutosVendidos, out totalCredito, out quantidadeClientesCartao, out quantidadeItensLancados);
+                retorno = _iwsRallevelService.TotalizarCartao(_stringSeguranca, identificacaoDispositivo, codigoCartao, ref totalProdutosVendidos, ref totalCredito, ref quantidadeClientesCartao, ref quantidadeItensLancados);
             }
             catch (Exception ex)
             {
@@ -1410,7 +1407,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.TransferenciaMesa(_stringSeguranca, identificacaoDispositivo, codigoMesaOrigem, codigoMesaDestino, juntarMesas, out mensagemErro);
+                retorno = _iwsRallevelService.TransferenciaMesa(_stringSeguranca, identificacaoDispositivo, codigoMesaOrigem, codigoMesaDestino, juntarMesas, ref mensagemErro);
             }
             catch (Exception ex)
             {
@@ -1475,7 +1472,7 @@ namespace LordaRen
                     , taxaServicoCanceladaOperador
                     , taxaServicoCanceladaGerente
                     , taxaServicoCanceladaValor
-                    , out ps_msgerro
+                    , ref ps_msgerro
                     );
             }
             catch (Exception ex)
@@ -1567,7 +1564,7 @@ namespace LordaRen
             bool retorno = false;
             try
             {
-                retorno = _iwsRallevelService.ConsTravaCtrlPreVenda(_stringSeguranca, identificacaoDispositivo, numeroControle, out msg);
+                retorno = _iwsRallevelService.ConsTravaCtrlPreVenda(_stringSeguranca, identificacaoDispositivo, numeroControle, ref msg);
             }
             catch (Exception ex)
             {
@@ -1599,7 +1596,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ListarProdutoEmEspera(_stringSeguranca, identificacaoDispositivo, codigoMesa, out retXML, false);
+                bool foiConectado = _iwsRallevelService.ListarProdutoEmEspera(_stringSeguranca, identificacaoDispositivo, codigoMesa, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1639,7 +1636,7 @@ namespace LordaRen
             xml = "<?xml version=\"1.0\" standalone=\"yes\" ?>" + xml;
             try
             {
-                retorno = _iwsRallevelService.DisponibilizarProdutoProducao(_stringSeguranca, identificacaoDispositivo, codigoMesa, codigoGarcom, xml, out mensagemErro);
+                retorno = _iwsRallevelService.DisponibilizarProdutoProducao(_stringSeguranca, identificacaoDispositivo, codigoMesa, codigoGarcom, xml, ref mensagemErro);
             }
             catch (Exception ex)
             {
@@ -1655,7 +1652,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsPopularProdutoInativoSetorDeVenda(_stringSeguranca, identificacaoDispositivo, out retXML, false);
+                bool foiConectado = _iwsRallevelService.ConsPopularProdutoInativoSetorDeVenda(_stringSeguranca, identificacaoDispositivo, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1695,7 +1692,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsMapaMesa(_stringSeguranca, identificacaoDispositivo, out retXML, false);
+                bool foiConectado = _iwsRallevelService.ConsMapaMesa(_stringSeguranca, identificacaoDispositivo, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1735,7 +1732,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsItensMesa(_stringSeguranca, identificacaoDispositivo, mesa, out retXML, false, true);
+                bool foiConectado = _iwsRallevelService.ConsItensMesa(_stringSeguranca, identificacaoDispositivo, mesa, ref retXML, false, true);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1763,7 +1760,7 @@ namespace LordaRen
 
                     // This totalizing call is not checked for failure. If it fails, the TOTAL row
                     // shows 0.00.
-                    _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, mesa, out totalMesa, out totalCredito, out quantidadeClientesMesa, out quantidadeItensLancados);
+                    _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, mesa, ref totalMesa, ref totalCredito, ref quantidadeClientesMesa, ref quantidadeItensLancados);
 
                     // A synthetic last row labelled "TOTAL" carries the table total formatted as
                     // ###,###,##0.00. Consumers must skip it when summing items.
@@ -1799,7 +1796,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsItensCartao(_stringSeguranca, identificacaoDispositivo, cartao, out retXML, false);
+                bool foiConectado = _iwsRallevelService.ConsItensCartao(_stringSeguranca, identificacaoDispositivo, cartao, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1825,7 +1822,7 @@ namespace LordaRen
                         item = null;
                     }
 
-                    _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, cartao, out totalCartao, out totalCredito, out quantidadeClientesCartao, out quantidadeItensLancados);
+                    _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, cartao, ref totalCartao, ref totalCredito, ref quantidadeClientesCartao, ref quantidadeItensLancados);
 
                     // A synthetic last row labelled "TOTAL" is appended, as in ConsItensMesa. Its
                     // empty Imprimiu field keeps it out of RetornarValorTotalItensVendaCartao's
@@ -1863,7 +1860,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.PopularComposicaoOperacao(_stringSeguranca, identificacaoDispositivo, out retXML, false);
+                bool foiConectado = _iwsRallevelService.PopularComposicaoOperacao(_stringSeguranca, identificacaoDispositivo, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1911,7 +1908,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.PopularConfigProdutoComposicao(_stringSeguranca, identificacaoDispositivo, out retXML, false);
+                bool foiConectado = _iwsRallevelService.PopularConfigProdutoComposicao(_stringSeguranca, identificacaoDispositivo, ref retXML, false);
                 if (!foiConectado)
                     retXML = "";
 
@@ -1953,7 +1950,7 @@ namespace LordaRen
             try
             {
                 string msgErro = "Não foi possível validar o código do dispositivo";
-                retorno[0] = _iwsRallevelService.ValidarCodigoEquipamento(imei, identificacaoDispositivo, out msgErro);
+                retorno[0] = _iwsRallevelService.ValidarCodigoEquipamento(imei, identificacaoDispositivo, ref msgErro);
                 retorno[1] = msgErro;
             }
             catch (Exception ex)
@@ -1973,7 +1970,7 @@ namespace LordaRen
             try
             {
                 string msgErro = "Não foi possível verificar a licença do dispositivo";
-                retorno[0] = _iwsRallevelService.ValidarLicenciamento(imei, identificacaoDispositivo, out msgErro);
+                retorno[0] = _iwsRallevelService.ValidarLicenciamento(imei, identificacaoDispositivo, ref msgErro);
                 retorno[1] = msgErro;
             }
             catch (Exception ex)
@@ -2010,7 +2007,7 @@ namespace LordaRen
             {
                 bool foiConectado = false;
                 DateTime dtAbertura = new DateTime();
-                foiConectado = _iwsRallevelService.DiaAberto(_stringSeguranca, identificacaoDispositivo, out dtAbertura, false);
+                foiConectado = _iwsRallevelService.DiaAberto(_stringSeguranca, identificacaoDispositivo, ref dtAbertura, false);
 
                 retorno.Status = foiConectado;
                 // If the call fails, Data holds DateTime's default value, and Status tells whether
@@ -2056,12 +2053,12 @@ namespace LordaRen
 
                 if (resumido)
                 {
-                    foiConectado = _iwsRallevelService.CadastroFinalizadorSimplificado(_stringSeguranca, identificacaoDispositivo, out retXML, false);                    
+                    foiConectado = _iwsRallevelService.CadastroFinalizadorSimplificado(_stringSeguranca, identificacaoDispositivo, ref retXML, false);                    
                     foiConectado = true;
                 }
                 else
                 {
-                    foiConectado = _iwsRallevelService.CadastroFinalizador(_stringSeguranca, identificacaoDispositivo, out retXML, false);
+                    foiConectado = _iwsRallevelService.CadastroFinalizador(_stringSeguranca, identificacaoDispositivo, ref retXML, false);
                 }
 
                 if (!foiConectado)
@@ -2208,7 +2205,7 @@ namespace LordaRen
         public object RemoverGarcomPadrao(int pocketId, int mesa)
         {
             string mensagem = string.Empty;
-            bool removeu = _iwsRallevelService.RemoverGarcomPadrao(pocketId, mesa, out mensagem);
+            bool removeu = _iwsRallevelService.RemoverGarcomPadrao(pocketId, mesa, ref mensagem);
 
             return new 
             { 
@@ -2220,7 +2217,7 @@ namespace LordaRen
         public object RemoverMesasGarcomPadrao(int pocketId, int codigoGarcom)
         {
             string mensagem = string.Empty;
-            bool removeu = _iwsRallevelService.RemoverMesasGarcomPadrao(pocketId, codigoGarcom, out mensagem);
+            bool removeu = _iwsRallevelService.RemoverMesasGarcomPadrao(pocketId, codigoGarcom, ref mensagem);
 
             return new 
             { 
@@ -2232,7 +2229,7 @@ namespace LordaRen
         public object AtribuirGarcomPadrao(int pocketId, int codigoMesa, int codigoGarcom)
         {
             string mensagem = string.Empty;
-            bool atribuiu = _iwsRallevelService.AtribuirGarcomPadrao(pocketId, codigoMesa, codigoGarcom, out mensagem);
+            bool atribuiu = _iwsRallevelService.AtribuirGarcomPadrao(pocketId, codigoMesa, codigoGarcom, ref mensagem);
 
             return new 
             { 
@@ -2251,7 +2248,7 @@ namespace LordaRen
                 Double valor = 0;
                 String msgErro = "";
                 retorno.Retorno = _iwsRallevelService.RetornarValorTotalItensVendaMesa(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, out valor, out msgErro);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
 
                 retorno.Valor = valor;
                 retorno.MsgErro = msgErro;
@@ -2275,12 +2272,12 @@ namespace LordaRen
                 Double valorDeslocamento = 0;
                 String msgErro = "";
                 retorno.Retorno = _iwsRallevelService.RetornarValorTotalItensVendaCartao(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, out valor, out msgErro);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
 
                 // This call overwrites the Retorno flag set by the previous call, so only the fee
                 // lookup's success is reported.
                 retorno.Retorno = _iwsRallevelService.RetornarValorTaxaCartao(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, out valorProdutos, out valorDeslocamento);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valorProdutos, ref valorDeslocamento);
 
                 ItemCartao[] cartoesSelecionados = ConsItensCartao(identificacaoDispositivo, idVendaRallevel);
 
@@ -2554,7 +2551,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsItensPreVenda(_stringSeguranca, pi_PocketID, pi_PreVenda, out retorno, true);
+                bool foiConectado = _iwsRallevelService.ConsItensPreVenda(_stringSeguranca, pi_PocketID, pi_PreVenda, ref retorno, true);
                 if (!foiConectado)
                     retorno = "";
 
@@ -2714,7 +2711,7 @@ namespace LordaRen
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsCartao(_stringSeguranca, identificacaoDispositivo, cartao, telefoneCliente, infoAdic, codClie, out retXML, false);
+                bool foiConectado = _iwsRallevelService.ConsCartao(_stringSeguranca, identificacaoDispositivo, cartao, telefoneCliente, infoAdic, codClie, ref retXML, false);
 
                 //ERRO DE PARSE DOS DADOS
                 if (retXML.IndexOf("<xs:element name=\"CAR_CODIGO\" type= minOccurs=\"0\" />") > -1)
@@ -2767,7 +2764,7 @@ namespace LordaRen
             try
             {
                 string Mensagem = "";
-                bool foiConectado = _iwsRallevelService.ConsClientes(identificacaoDispositivo, telefone, nome.ToUpper(), out retXML, out Mensagem, false);
+                bool foiConectado = _iwsRallevelService.ConsClientes(identificacaoDispositivo, telefone, nome.ToUpper(), ref retXML, ref Mensagem, false);
 
                 if (!foiConectado)
                     retXML = "";

@@ -35,7 +35,7 @@ namespace LordaRen
                 string conteudoXml = CommUtil.CapturaHttp(urlDoctoFiscal, "GET", "");
 
                 // obtém os dados da nota fiscal, formatando para impressção
-                var printer = new Linx.MobService.Service.Service.PrinterService();
+                var printer = new Beltaro.MobService.Service.Service.PrinterService();
                 byte tipoDocFiscal = 1; // nfe
                 if (conteudoXml.ToLower().IndexOf("<cfe>") > -1)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Beltaro.MobService.Service;
-using Microsoft.ApplicationInsights;
 
 namespace LordaRen.Modelo {
     /// <summary>
