@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Builds and serves the web service (src/) with fastcgi-mono-server4 behind nginx on 127.0.0.1.
-#   ./service.sh start   build, start, print the service URL
+# Builds and serves the web service (src/) and the stand-in for the back-office server
+# (stubs/backoffice/) with fastcgi-mono-server4 behind nginx on 127.0.0.1.
+#   ./service.sh start   build, start both, print the service URL
 #   ./service.sh stop    stop what start started
 #   ./service.sh test    start, run the tests, stop
 set -u
@@ -9,6 +10,9 @@ top=$(pwd)
 run="$top/run"
 port=${RALLEVEL_PORT:-8710}
 fcgi=${RALLEVEL_FCGI_PORT:-9710}
+# The stand-in's port is the one in src/Web.config's URL_WS_RALLEVEL_MOBILE.
+backoffice=8711
+backoffice_fcgi=9711
 
 stop() {
     [ -f "$run/nginx.pid" ] && nginx -c "$run/nginx.conf" -s stop 2>/dev/null
@@ -18,13 +22,13 @@ stop() {
     return 0
 }
 
-site() { # name root listen-port fastcgi-port
+site() { # root listen-port fastcgi-port
     cat <<CONF
     server {
-        listen 127.0.0.1:$3;
-        root $2;
+        listen 127.0.0.1:$2;
+        root $1;
         location / {
-            fastcgi_pass 127.0.0.1:$4;
+            fastcgi_pass 127.0.0.1:$3;
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
@@ -42,7 +46,8 @@ fastcgi() { # name app-dir fastcgi-port
 start() {
     stop
     dotnet build "$top/src/LordaRen.csproj" -nologo -v q || return 1
-    mkdir -p "$run/tmp" "$run/logs"
+    dotnet build "$top/stubs/backoffice/BackOffice.csproj" -nologo -v q || return 1
+    mkdir -p "$run/tmp" "$run/logs" "$top/src/nfe"
     cat > "$run/nginx.conf" <<CONF
 pid $run/nginx.pid;
 error_log $run/logs/error.log;
@@ -52,15 +57,19 @@ http {
     client_body_temp_path $run/tmp;
     fastcgi_temp_path $run/tmp;
     proxy_temp_path $run/tmp;
-$(site rallevel "$top/src" "$port" "$fcgi")
+$(site "$top/src" "$port" "$fcgi")
+$(site "$top/stubs/backoffice" "$backoffice" "$backoffice_fcgi")
 }
 CONF
     fastcgi rallevel "$top/src" "$fcgi"
+    fastcgi backoffice "$top/stubs/backoffice" "$backoffice_fcgi"
     nginx -c "$run/nginx.conf" || return 1
     url="http://127.0.0.1:$port/Rallevel.asmx"
-    for i in $(seq 1 60); do
-        curl -s -o /dev/null -f "$url" && break
-        sleep 1
+    for u in "$url" "http://127.0.0.1:$backoffice/BackOffice.asmx"; do
+        for i in $(seq 1 60); do
+            curl -s -o /dev/null -f "$u" && break
+            sleep 1
+        done
     done
     echo "$url"
 }
