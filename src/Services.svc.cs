@@ -1822,7 +1822,7 @@ namespace LordaRen
                         item = null;
                     }
 
-                    _iwsRallevelService.TotalizarMesa(_stringSeguranca, identificacaoDispositivo, cartao, ref totalCartao, ref totalCredito, ref quantidadeClientesCartao, ref quantidadeItensLancados);
+                    _iwsRallevelService.TotalizarCartao(_stringSeguranca, identificacaoDispositivo, cartao, ref totalCartao, ref totalCredito, ref quantidadeClientesCartao, ref quantidadeItensLancados);
 
                     // A synthetic last row labelled "TOTAL" is appended, as in ConsItensMesa. Its
                     // empty Imprimiu field keeps it out of RetornarValorTotalItensVendaCartao's

@@ -38,8 +38,10 @@ namespace Beltaro.MobService.Service.Service
 
             linhas.Add(Centro(Texto(emit, "xNome"), largura));
             linhas.Add(Centro("CNPJ: " + Texto(emit, "CNPJ"), largura));
-            linhas.Add(Centro(string.Join(", ", new[] { "xLgr", "nro", "xBairro", "xMun", "UF" }
-                .Select(campo => Texto(ender, campo)).Where(valor => valor != "")), largura));
+            string endereco = string.Join(", ", new[] { "xLgr", "nro", "xBairro", "xMun", "UF" }
+                .Select(campo => Texto(ender, campo)).Where(valor => valor != ""));
+            for (int i = 0; i < endereco.Length; i += largura)
+                linhas.Add(Centro(endereco.Substring(i, Math.Min(largura, endereco.Length - i)).Trim(), largura));
             linhas.Add(new string('-', largura));
             linhas.Add(Colunas("# COD DESC", "QTD UN VL.UN VL.TOTAL", largura));
             foreach (XElement det in Elementos(inf, "det"))
@@ -56,6 +58,8 @@ namespace Beltaro.MobService.Service.Service
             linhas.Add(Colunas("VALOR TOTAL R$", Valor(Texto(total, "vProd")), largura));
             if (Numero(Texto(total, "vDesc")) > 0)
                 linhas.Add(Colunas("DESCONTOS R$", Valor(Texto(total, "vDesc")), largura));
+            if (Numero(Texto(total, "vOutro")) > 0)
+                linhas.Add(Colunas("ACRESCIMOS R$", Valor(Texto(total, "vOutro")), largura));
             linhas.Add(Colunas("VALOR A PAGAR R$", Valor(valorTotal), largura));
 
             XElement pagamento = Elemento(inf, sat ? "pgto" : "pag");
