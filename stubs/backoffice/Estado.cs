@@ -266,13 +266,13 @@ namespace BackOffice
             return t;
         }
 
-        /// <summary>The service fee on a sale's products, as a percentage set in Web.config.</summary>
+        /// <summary>The service fee on a sale's products: CFG_MESTAXASERVICO percent, where the sale's type charges it.</summary>
         public static double TaxaServico(Venda venda)
         {
-            string coluna = venda.Tipo == "C" ? "CFG_CARTXSERV" : "CFG_TXSERV";
-            if (Convert.ToString(Dados("ConfigGeral").Rows[0][coluna]) != "S")
+            DataRow config = Dados("ConfigGeral").Rows[0];
+            if (Convert.ToString(config[venda.Tipo == "C" ? "CFG_CARTXSERV" : "CFG_TXSERV"]) != "S")
                 return 0;
-            return Math.Round(venda.Total * Numero(Setting("PERCENTUAL_TAXA_SERVICO", "0")) / 100, 2);
+            return Math.Round(venda.Total * Numero(config["CFG_MESTAXASERVICO"]) / 100, 2);
         }
     }
 }
