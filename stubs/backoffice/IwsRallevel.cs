@@ -201,10 +201,10 @@ namespace BackOffice
         public bool CadastroFinalizadorSimplificado(string s, int PocketID, ref string ps_XML, bool RetornoJson)
         {
             if (!Seguro(s)) return false;
+            // The simplified register leaves out the card administrator's bank and brand.
             DataTable t = Dados("Finalizador");
-            foreach (DataColumn coluna in t.Columns.Cast<DataColumn>().ToList())
-                if (coluna.ColumnName != "FIN_CODIGO" && coluna.ColumnName != "FIN_NOME" && coluna.ColumnName != "FIN_TIPOELETRONICO")
-                    t.Columns.Remove(coluna);
+            t.Columns.Remove("BDC_CODIGO");
+            t.Columns.Remove("BND_CODIGO");
             ps_XML = Resposta(t, RetornoJson);
             return true;
         }
