@@ -112,13 +112,7 @@ namespace BackOffice
         [return: SoapElement("return")]
         public bool ConsItensCartao(string s, int PocketID, int Cartao, ref string XML, bool RetornoJson)
         {
-            lock (Trava)
-            {
-                Venda venda = Venda("C", Cartao);
-                if (!Seguro(s) || venda == null) return false;
-                XML = Resposta(TabelaItens(venda, false), RetornoJson);
-                return true;
-            }
+            return ConsultarItens(s, "C", Cartao, ref XML, RetornoJson, false);
         }
 
         [WebMethod, SoapRpcMethod(A + "TotalizarCartao", RequestNamespace = NS, ResponseNamespace = NS)]

@@ -56,13 +56,7 @@ namespace BackOffice
         [return: SoapElement("return")]
         public bool ConsItensPreVenda(string ps_s, int pi_PocketID, int pi_PreVenda, ref string ps_XML, bool pb_RetornoJson)
         {
-            lock (Trava)
-            {
-                Venda venda = Venda("P", pi_PreVenda);
-                if (!Seguro(ps_s) || venda == null) return false;
-                ps_XML = Resposta(TabelaItens(venda, false), pb_RetornoJson);
-                return true;
-            }
+            return ConsultarItens(ps_s, "P", pi_PreVenda, ref ps_XML, pb_RetornoJson, false);
         }
 
         [WebMethod, SoapRpcMethod(A + "ConsPreVendaEmAberto", RequestNamespace = NS, ResponseNamespace = NS)]

@@ -168,11 +168,16 @@ namespace BackOffice
         [return: SoapElement("return")]
         public bool ConsItensMesa(string s, int PocketID, int Mesa, ref string XML, bool RetornoJson, bool pb_RetornaItemCanc)
         {
+            return ConsultarItens(s, "M", Mesa, ref XML, RetornoJson, pb_RetornaItemCanc);
+        }
+
+        private static bool ConsultarItens(string s, string tipo, int codigo, ref string XML, bool RetornoJson, bool comCancelados)
+        {
             lock (Trava)
             {
-                Venda venda = Venda("M", Mesa);
+                Venda venda = Venda(tipo, codigo);
                 if (!Seguro(s) || venda == null) return false;
-                XML = Resposta(TabelaItens(venda, pb_RetornaItemCanc), RetornoJson);
+                XML = Resposta(TabelaItens(venda, comCancelados), RetornoJson);
                 return true;
             }
         }
