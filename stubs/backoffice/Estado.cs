@@ -138,9 +138,16 @@ namespace BackOffice
             return Dados(nome).Rows.Cast<DataRow>();
         }
 
+        /// <summary>The registered products by code, read once for a whole sale.</summary>
+        public static Dictionary<int, DataRow> Produtos()
+        {
+            return Linhas("Produto").ToDictionary(r => Inteiro(r["PRO_CODIGO"]));
+        }
+
         public static DataRow Produto(int codigo)
         {
-            return Linhas("Produto").FirstOrDefault(r => Inteiro(r["PRO_CODIGO"]) == codigo);
+            DataRow produto;
+            return Produtos().TryGetValue(codigo, out produto) ? produto : null;
         }
 
         public static DataTable Tabela(string nome, params string[] colunas)
@@ -216,14 +223,15 @@ namespace BackOffice
         public static List<Lancamento> Lancar(Venda venda, string xml)
         {
             List<Lancamento> novos = new List<Lancamento>();
+            Dictionary<int, DataRow> produtos = Produtos();
+            Dictionary<int, string> descricoes = Linhas("Observacao").ToDictionary(r => Inteiro(r["OBS_CODIGO"]), r => Convert.ToString(r["OBS_DESCRICAO"]));
             foreach (XElement item in Itens(xml))
             {
                 int produto = Inteiro(Valor(item, "PRO_CODIGO"));
-                if (Produto(produto) == null)
+                if (!produtos.ContainsKey(produto))
                     throw new InvalidOperationException("Produto " + produto + " não cadastrado");
-                List<string> observacoes = item.Descendants("OBS_CODIGO")
-                    .Select(o => Linhas("Observacao").FirstOrDefault(r => Inteiro(r["OBS_CODIGO"]) == Inteiro(o.Value)))
-                    .Where(r => r != null).Select(r => Convert.ToString(r["OBS_DESCRICAO"])).ToList();
+                List<string> observacoes = item.Descendants("OBS_CODIGO").Select(o => Inteiro(o.Value))
+                    .Where(descricoes.ContainsKey).Select(o => descricoes[o]).ToList();
                 observacoes.Insert(0, Valor(item, "VIT_OBSERVACAO"));
                 string principal = Valor(item, "VIT_NUMLANCTOPRINCIPAL");
                 Lancamento lancamentoPrincipal = novos.FirstOrDefault(l => l.NumLanctoDispositivo == principal);
@@ -256,9 +264,10 @@ namespace BackOffice
                 t.Columns.Add(coluna, typeof(double));
             foreach (string coluna in new[] { "PRO_PDESCRICAO", "PRO_DESCRICAO", "PRO_UNIDADE", "VIT_OBSERVACAO", "VIT_CANCELADO", "VIT_IMPR", "VIT_PRODRESGRESHOP", "ENVIARRESHOP" })
                 t.Columns.Add(coluna);
+            Dictionary<int, DataRow> produtos = Produtos();
             foreach (Lancamento item in venda.Itens.Where(i => comCancelados || !i.Cancelado))
             {
-                DataRow produto = Produto(item.Produto);
+                DataRow produto = produtos[item.Produto];
                 t.Rows.Add(item.NumLancto, item.Produto, item.NumLanctoPrincipal, 0, item.VlrUnit, item.Qtde, item.SubTotal, 0,
                     produto["PRO_PDESCRICAO"], produto["PRO_DESCRICAO"], produto["PRO_UNIDADE"], item.Observacao,
                     item.Cancelado ? "S" : "N", item.Impresso ? "S" : "N", "N", "S");

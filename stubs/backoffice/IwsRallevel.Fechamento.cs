@@ -44,8 +44,9 @@ namespace BackOffice
                 venda.UnicoValResg = pr_UnicoValResg;
                 venda.VlrDesctoReshop = pr_UnicoVlrDesctoReshop;
                 DataTable demonstrativo = Tabela("Demonstrativo", "LINHA");
+                Dictionary<int, DataRow> produtos = Produtos();
                 foreach (Lancamento item in venda.Validos)
-                    demonstrativo.Rows.Add(Texto(item.Qtde) + " x " + Produto(item.Produto)["PRO_DESCRICAO"] + " " + Dinheiro(item.SubTotal));
+                    demonstrativo.Rows.Add(Texto(item.Qtde) + " x " + produtos[item.Produto]["PRO_DESCRICAO"] + " " + Dinheiro(item.SubTotal));
                 demonstrativo.Rows.Add("TOTAL " + Dinheiro(venda.Total));
                 XMLDemVenda = Resposta(demonstrativo);
                 return true;
@@ -184,6 +185,7 @@ namespace BackOffice
             Dictionary<int, string> meios = Linhas("Finalizador").ToDictionary(r => Inteiro(r["FIN_CODIGO"]), r => Inteiro(r["FNF_CODIGO"]).ToString("D2"));
             XNamespace ns = "http://www.portalfiscal.inf.br/nfe";
             double produtos = Math.Round(venda.Validos.Sum(i => i.VlrUnit * i.Qtde), 2);
+            Dictionary<int, DataRow> cadastro = Produtos();
             XElement nfe = new XElement(ns + "nfeProc", new XElement(ns + "NFe",
                 new XElement(ns + "infNFe", new XAttribute("Id", "NFe" + chave), new XAttribute("versao", "4.00"),
                     new XElement(ns + "ide", new XElement(ns + "mod", 65), new XElement(ns + "serie", 1), new XElement(ns + "nNF", venda.Controle),
@@ -193,8 +195,8 @@ namespace BackOffice
                             new XElement(ns + "xBairro", loja.Element("BAIRRO").Value), new XElement(ns + "xMun", loja.Element("CIDADE").Value), new XElement(ns + "UF", loja.Element("ESTADO").Value))),
                     venda.CpfCnpj == "" ? null : new XElement(ns + "dest", new XElement(ns + (venda.CpfCnpj.Length > 11 ? "CNPJ" : "CPF"), venda.CpfCnpj)),
                     venda.Validos.Select((item, i) => new XElement(ns + "det", new XAttribute("nItem", i + 1),
-                        new XElement(ns + "prod", new XElement(ns + "cProd", item.Produto), new XElement(ns + "xProd", Produto(item.Produto)["PRO_DESCRICAO"]),
-                            new XElement(ns + "uCom", Produto(item.Produto)["PRO_UNIDADE"]), new XElement(ns + "qCom", Texto(item.Qtde)),
+                        new XElement(ns + "prod", new XElement(ns + "cProd", item.Produto), new XElement(ns + "xProd", cadastro[item.Produto]["PRO_DESCRICAO"]),
+                            new XElement(ns + "uCom", cadastro[item.Produto]["PRO_UNIDADE"]), new XElement(ns + "qCom", Texto(item.Qtde)),
                             new XElement(ns + "vUnCom", Dinheiro(item.VlrUnit)), new XElement(ns + "vProd", Dinheiro(item.VlrUnit * item.Qtde))))),
                     new XElement(ns + "total", new XElement(ns + "ICMSTot", new XElement(ns + "vProd", Dinheiro(produtos)),
                         new XElement(ns + "vDesc", Dinheiro(venda.Desconto + desconto)), new XElement(ns + "vOutro", Dinheiro(taxa)),
