@@ -52,7 +52,7 @@ namespace LordaRen
                 objS = objResponse.GetResponseStream();
                 if (objS != null)
                 {
-                    objSR = new StreamReader(objS, System.Text.Encoding.GetEncoding(objResponse.CharacterSet));
+                    objSR = new StreamReader(objS, System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(objResponse.CharacterSet) ? strEnconding : objResponse.CharacterSet));
                     teste = teste + objSR.ReadToEnd();
                     objSR.Close();
                     objSR = null;

@@ -84,7 +84,7 @@ namespace LordaRen
             string fileName = getFileName(strPath, prefixo);
 
             // Formata o Texto que sera gravado no Log
-            string strLog = string.Format("-------------------------------------------------------------{0}Hora: {1:HH:mm:ss:ms}{0}" +
+            string strLog = string.Format("-------------------------------------------------------------{0}Hora: {1:HH:mm:ss:fff}{0}" +
                  "Método: {2}{0}Mensagem: {3}{0}{4}",
                        Environment.NewLine, DateTime.Now, this.metodo,
                        mensagem.Replace("\\r\\n", Environment.NewLine),
@@ -280,9 +280,9 @@ namespace LordaRen
 
             this.sql = command.CommandText;
 
-            foreach (SqlParameter p in command.Parameters)
+            foreach (SqlParameter p in command.Parameters.Cast<SqlParameter>().OrderByDescending(par => par.ParameterName.TrimStart('@').Length))
             {
-                this.sql = this.sql.Replace("@" + p.ParameterName.ToString(), p.Value == null ? "null" : p.Value.ToString());
+                this.sql = this.sql.Replace("@" + p.ParameterName.TrimStart('@'), p.Value == null ? "null" : p.Value.ToString());
             }
 
             salvar();
@@ -628,10 +628,9 @@ namespace LordaRen
                 {
                     arquivos.Refresh();
                     FileInfo firstFile = arquivos.EnumerateFiles("*", SearchOption.AllDirectories).OrderBy(f => f.LastWriteTime).First();
-                    if (firstFile.Length >= maxSizeFile * 0.99)
-                    {
-                        firstFile.Delete();
-                    }
+                    // O mais antigo sai mesmo se não estiver cheio (ex.: o último log de um dia),
+                    // senão o tamanho do diretório não diminui e o laço não termina.
+                    firstFile.Delete();
                 }
             }
         }

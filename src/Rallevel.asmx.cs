@@ -288,7 +288,7 @@ namespace LordaRen
         [WebMethod]
         public String[] ConsSituacaoPrevenda(int Prevenda, int identificacaoDispositivo)
         {
-            String[] retorno = { "", "", "", "", "", "", "", "", "", "" };
+            String[] retorno = { "", "", "", "", "", "", "", "", "", "", "" };
 
             try
             {
@@ -304,6 +304,9 @@ namespace LordaRen
                 string CpfCnpjCli = "";
                 string retornoExtra = "";
 
+                // The refs come back in Services' order: ReshopPromoCode holds the points value,
+                // ReshopValorResgate the discount, ReshopValorDesconto the promo code, CpfCnpjCli the
+                // redemption value and retornoExtra the CPF/CNPJ.
                 retorno[0] = "retorno : " +
                     _services.ConsSituacaoPreVenda(Prevenda, ref situacaoAtualMesa, ref cpfCnpjCliReshop, ref vendaReshop, ref ReshopTransacao, ref ReshopPromoCode, ref ReshopValorResgate, ref ReshopValorDesconto, ref CpfCnpjCli, ref qtdeCli, identificacaoDispositivo, ref pontosResgatados,ref retornoExtra).ToString();
                 retorno[1] = "situacao pre venda : " + situacaoAtualMesa;
@@ -315,7 +318,7 @@ namespace LordaRen
                 retorno[7] = "Valor descto reshop: " + ReshopValorResgate;
                 retorno[8] = "Reshop Promo Code: " + ReshopValorDesconto;
                 retorno[9] = "Reshop Valor Resgate: " + CpfCnpjCli;
-                retorno[9] = "CpfCnpj: " + CpfCnpjCli;
+                retorno[10] = "CpfCnpj: " + retornoExtra;
             }
             catch (Exception ex)
             {

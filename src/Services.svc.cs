@@ -549,7 +549,7 @@ namespace LordaRen
                     bool enviadoProducao = _iwsRallevelService.EnviarProducaoCartao(identificacaoDispositivo, idVendaRallevel);
                 }
                
-                novaVenda = _iwsRallevelService.GravarFinalizarVenda(_stringSeguranca, identificacaoDispositivo, cpfCnpj, tipoVenda, dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel,
+                novaVenda = _iwsRallevelService.GravarFinalizarVenda(_stringSeguranca, identificacaoDispositivo, cpfCnpj, tipoVenda, dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), idVendaRallevel,
                                                                    valorTaxaServico, valorDesconto, gorjeta, comprovantes, xml,
                                                                    quantidadeClientes, numPdv, ps_PreVendaComPagamento, ps_VersaoApk, ps_LocalConsumo,
                                                                    ps_AutoAtend, ps_AutoAtendMobile, ps_InfoAdicional, ps_NomeCliente, 
@@ -648,7 +648,7 @@ namespace LordaRen
                 retorno.CaminhoDocFiscal = caminhoDocFiscal;
                 retorno.CaminhoDocFiscalContingencia = caminhoDocFiscalContimgencia;
                 retorno.MsgErro = mensagemErro;
-                retorno.QtdeDanfe = 1;
+                retorno.QtdeDanfe = qtdeDanfe;
                 retorno.NFJSON = nfJSON;
 
                 // For a sale recorded as new, an error from the document step is moved to Msg and
@@ -677,7 +677,7 @@ namespace LordaRen
             try
             {
                 return _iwsRallevelService.GravarFinalizarVendaReshop(identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), ps_VenUnicoTransacao,
+                    dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), ps_VenUnicoTransacao,
                     json, 
                     idVendaRallevel, pb_ReshopEmContingencia);
             }
@@ -1989,7 +1989,7 @@ namespace LordaRen
 
             try
             {
-                retorno = WebConfig.get(App.SETTING_KEY_PASTA_IMAGENS, "");
+                retorno = WebConfig.get(App.SETTING_KEY_PASTA_IMAGENS, retorno);
             }
             catch (Exception e)
             {
@@ -2029,7 +2029,7 @@ namespace LordaRen
             try
             {
                 bool foiConectado = false;
-                foiConectado = _iwsRallevelService.StatusAberturaCaixa(_stringSeguranca, identificacaoDispositivo, dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), pdvCodigo);
+                foiConectado = _iwsRallevelService.StatusAberturaCaixa(_stringSeguranca, identificacaoDispositivo, dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), pdvCodigo);
 
                 retorno.Status = foiConectado;
                 retorno.DataAbertura = dataAberturaCaixa.ToString("yyyy-MM-dd HH:mm:ss");
@@ -2248,7 +2248,7 @@ namespace LordaRen
                 Double valor = 0;
                 String msgErro = "";
                 retorno.Retorno = _iwsRallevelService.RetornarValorTotalItensVendaMesa(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
 
                 retorno.Valor = valor;
                 retorno.MsgErro = msgErro;
@@ -2272,12 +2272,12 @@ namespace LordaRen
                 Double valorDeslocamento = 0;
                 String msgErro = "";
                 retorno.Retorno = _iwsRallevelService.RetornarValorTotalItensVendaCartao(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), idVendaRallevel, codigoPdv, ref valor, ref msgErro);
 
                 // This call overwrites the Retorno flag set by the previous call, so only the fee
                 // lookup's success is reported.
                 retorno.Retorno = _iwsRallevelService.RetornarValorTaxaCartao(_stringSeguranca, identificacaoDispositivo,
-                    dataAberturaCaixa.ToString("dd/MM/yyyy hh:mm:ss"), idVendaRallevel, codigoPdv, ref valorProdutos, ref valorDeslocamento);
+                    dataAberturaCaixa.ToString("dd/MM/yyyy HH:mm:ss"), idVendaRallevel, codigoPdv, ref valorProdutos, ref valorDeslocamento);
 
                 ItemCartao[] cartoesSelecionados = ConsItensCartao(identificacaoDispositivo, idVendaRallevel);
 

@@ -52,10 +52,12 @@ public class CartaoTests
         Assert.True(services.AbrirCartao(1, 102, 1, 1, "", 0, 1, "", ref erro));
         Assert.Equal(new[] { "101" }, services.ConsCartao(1, 0, "11999990001", "", 0).Select(c => c.Codigo));
         services.GravarVendaCartao(Apoio.Item(1, 101, "6.50", 1), "8.1", 1, 2, 101, "N", "", "", 0, false, false);
-        services.GravarVendaCartao(Apoio.Item(1, 102, "8.00", 1), "8.1", 1, 2, 102, "N", "", "", 0, false, false);
+        services.GravarVendaCartao(Apoio.Item(1, 102, "8.00", 0.5), "8.1", 1, 2, 102, "N", "", "", 0, false, false);
 
         Assert.True(services.JuntarCartoes(1, "101", "102", "", 1));
-        Assert.Equal(new[] { "COCA-COLA LATA", "SUCO DE LARANJA", "TOTAL" }, services.ConsItensCartao(1, 101).Select(i => i.Descricao));
+        ItemCartao[] itens = services.ConsItensCartao(1, 101);
+        Assert.Equal(new[] { "COCA-COLA LATA", "SUCO DE LARANJA", "TOTAL" }, itens.Select(i => i.Descricao));
+        Assert.Equal(new[] { "6.50", "4.00", "10.50" }, itens.Select(i => i.Total));
         Assert.Equal(new[] { "situacao cartao : J", "qtde cli : 0", "info adic : ", "juntou : S", "cartao principal : 101" },
             new Rallevel().ConsSituacaoCartao(1, 102).Skip(1).Take(5));
     }

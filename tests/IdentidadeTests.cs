@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using LordaRen;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -31,6 +32,25 @@ public class IdentidadeTests
         string texto = File.ReadAllText(arquivo);
         Assert.Contains("Método: Teste.Logar", texto);
         Assert.Contains(mensagem, texto);
+    }
+
+    [Fact]
+    public void LogFolderOverItsLimitLosesItsOldestFilesEvenWhenNotFull()
+    {
+        string pasta = Path.GetFullPath("~/Log");
+        Directory.CreateDirectory(pasta);
+        string[] arquivos = Enumerable.Range(0, 12).Select(i => Path.Combine(pasta, "limpeza_" + i + ".txt")).ToArray();
+        for (int i = 0; i < arquivos.Length; i++)
+        {
+            // The oldest is a day's last, partly filled log; the others are full (1 MB).
+            using (FileStream arquivo = File.Create(arquivos[i]))
+                arquivo.SetLength(i == 0 ? 100 : 1024 * 1024);
+            File.SetLastWriteTime(arquivos[i], DateTime.Now.AddDays(-30).AddHours(i));
+        }
+        Assert.True(Task.Run(() => Log.CleanDir()).Wait(TimeSpan.FromSeconds(30)));
+        Assert.False(File.Exists(arquivos[0]));
+        Assert.True(File.Exists(arquivos[11]));
+        Assert.True(new DirectoryInfo(pasta).EnumerateFiles("*", SearchOption.AllDirectories).Sum(f => f.Length) <= 5 * 1024 * 1024);
     }
 
     [Fact]

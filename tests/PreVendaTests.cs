@@ -27,7 +27,8 @@ public class PreVendaTests
         ConsPreVendaEmAberto aberta = ws.ConsPreVendaEmAberto(31).ConsPreVendaEmAbertoRetorno.ItensPreVenda.Single(p => p.PRV_CONTROLE == controle.ToString());
         Assert.Equal(new[] { "31", "38.50" }, new[] { aberta.PRV_POCKETID, aberta.SUBTOTAL });
         Assert.Equal(new[] { "situacao pre venda : A", "qtde cli : 1" }, ws.ConsSituacaoPrevenda(controle, 31).Skip(1).Take(2));
-        Assert.Equal("CpfCnpj cli reshop : 12345678909", ws.ConsSituacaoPrevenda(controle, 31)[3]);
+        string[] situacao = ws.ConsSituacaoPrevenda(controle, 31);
+        Assert.Equal(new[] { "CpfCnpj cli reshop : 12345678909", "CpfCnpj: 12345678909" }, new[] { situacao[3], situacao[10] });
 
         Assert.Equal(new[] { "retorno : (bool)True", "msg : " }, ws.ConsTravaCtrlPreVenda(31, controle));
         Assert.Equal(new[] { "retorno : (bool)False", "msg : Pré-venda " + controle + " em uso por outro dispositivo" }, ws.ConsTravaCtrlPreVenda(32, controle));

@@ -54,10 +54,9 @@ namespace LordaRen.Modelo
             // in an invariant-style culture.
             VlrUnit   = Convert.ToDouble(drw[CAMPO_DATASET_VIT_VLRUNIT]).ToString("###,###,##0.00");
             Qtde      = Convert.ToString(drw[CAMPO_DATASET_VIT_QTDE]);
-            // The total is recomputed as unit price times quantity instead of being read. Quantity
-            // goes through ToInt32, so a fractional quantity is rounded to even (2.5 becomes 2),
-            // and a unit price of 3.00 with quantity 2 gives "6.00".
-            Total     = (Convert.ToDouble(drw[CAMPO_DATASET_VIT_VLRUNIT]) * Convert.ToInt32(drw[CAMPO_DATASET_VIT_QTDE])).ToString("###,###,##0.00");
+            // The total is recomputed as unit price times quantity instead of being read, e.g. a
+            // unit price of 3.00 with quantity 2 gives "6.00" and with quantity 0.5 gives "1.50".
+            Total     = (Convert.ToDouble(drw[CAMPO_DATASET_VIT_VLRUNIT]) * Convert.ToDouble(drw[CAMPO_DATASET_VIT_QTDE])).ToString("###,###,##0.00");
             // Defaults to "S" when the row has no VIT_IMPR column, so queries without that column
             // report the item as printed.
             Imprimiu = "S";
