@@ -614,7 +614,6 @@ namespace LordaRen
         public static void CleanDir()
         {
             string strPath = getDirPath();
-            long maxSizeFile = WebConfig.getInt("E_LOG_FILE_MAX_SIZE", 1024) * 1024; // inicial: 1MB
             long maxSizeDir = WebConfig.getInt("E_LOG_DIR_MAX_SIZE", 10) * 1024 * 1024; // inicial: 10MB
 
             var arquivos = new DirectoryInfo(strPath);
