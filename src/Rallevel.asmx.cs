@@ -292,33 +292,30 @@ namespace LordaRen
 
             try
             {
-                string situacaoAtualMesa = "";
+                string situacaoAtualPreVenda = "";
                 int qtdeCli = 1;
                 string cpfCnpjCliReshop = "";
                 double pontosResgatados = 0;
                 string vendaReshop = "";
                 string ReshopTransacao = "";
+                string ReshopValorPonto = "";
+                string ReshopValorDesconto = "";
                 string ReshopPromoCode = "";
                 string ReshopValorResgate = "";
-                string ReshopValorDesconto = "";
                 string CpfCnpjCli = "";
-                string retornoExtra = "";
 
-                // The refs come back in Services' order: ReshopPromoCode holds the points value,
-                // ReshopValorResgate the discount, ReshopValorDesconto the promo code, CpfCnpjCli the
-                // redemption value and retornoExtra the CPF/CNPJ.
                 retorno[0] = "retorno : " +
-                    _services.ConsSituacaoPreVenda(Prevenda, ref situacaoAtualMesa, ref cpfCnpjCliReshop, ref vendaReshop, ref ReshopTransacao, ref ReshopPromoCode, ref ReshopValorResgate, ref ReshopValorDesconto, ref CpfCnpjCli, ref qtdeCli, identificacaoDispositivo, ref pontosResgatados,ref retornoExtra).ToString();
-                retorno[1] = "situacao pre venda : " + situacaoAtualMesa;
+                    _services.ConsSituacaoPreVenda(Prevenda, ref situacaoAtualPreVenda, ref cpfCnpjCliReshop, ref vendaReshop, ref ReshopTransacao, ref ReshopValorPonto, ref ReshopValorDesconto, ref ReshopPromoCode, ref ReshopValorResgate, ref qtdeCli, identificacaoDispositivo, ref pontosResgatados,ref CpfCnpjCli).ToString();
+                retorno[1] = "situacao pre venda : " + situacaoAtualPreVenda;
                 retorno[2] = "qtde cli : " + qtdeCli.ToString();
                 retorno[3] = "CpfCnpj cli reshop : " + cpfCnpjCliReshop;
                 retorno[4] = "Total Pontos Resgatados Reshop : " + pontosResgatados.ToString();
                 retorno[5] = "Venda Reshop: " + vendaReshop;
                 retorno[6] = "Reshop Transacao: " + ReshopTransacao;
-                retorno[7] = "Valor descto reshop: " + ReshopValorResgate;
-                retorno[8] = "Reshop Promo Code: " + ReshopValorDesconto;
-                retorno[9] = "Reshop Valor Resgate: " + CpfCnpjCli;
-                retorno[10] = "CpfCnpj: " + retornoExtra;
+                retorno[7] = "Valor descto reshop: " + ReshopValorDesconto;
+                retorno[8] = "Reshop Promo Code: " + ReshopPromoCode;
+                retorno[9] = "Reshop Valor Resgate: " + ReshopValorResgate;
+                retorno[10] = "CpfCnpj: " + CpfCnpjCli;
             }
             catch (Exception ex)
             {
@@ -549,13 +546,12 @@ namespace LordaRen
             bool retorno = false;
             double totalMesa = 0;
             double totalPago = 0;
-            int qtdItens = 0;
             int qtdClientes = 0;
-            Object[] objReturn = { retorno, totalMesa, totalPago, qtdItens, qtdClientes};
+            int qtdItens = 0;
 
-            retorno = _services.TotalizarMesa(codigoMesa, ref totalMesa, ref totalPago, ref qtdItens, ref qtdClientes, identificacaoDispositivo);
+            retorno = _services.TotalizarMesa(codigoMesa, ref totalMesa, ref totalPago, ref qtdClientes, ref qtdItens, identificacaoDispositivo);
 
-            objReturn = new Object[] { retorno, totalMesa, totalPago, qtdItens, qtdClientes};
+            Object[] objReturn = new Object[] { retorno, totalMesa, totalPago, qtdClientes, qtdItens};
 
            return objReturn;
         }
@@ -732,13 +728,12 @@ namespace LordaRen
             bool retorno = false;
             double totalCartao = 0;
             double totalPago = 0;
-            int qtdItens = 0;
             int qtdClientes = 0;
-            Object[] objReturn = { retorno, totalCartao, totalPago, qtdItens, qtdClientes };
+            int qtdItens = 0;
 
-            retorno = _services.TotalizarCartao(codigoCartao, ref totalCartao, ref totalPago, ref qtdItens, ref qtdClientes, identificacaoDispositivo);
+            retorno = _services.TotalizarCartao(codigoCartao, ref totalCartao, ref totalPago, ref qtdClientes, ref qtdItens, identificacaoDispositivo);
 
-            objReturn = new Object[] { retorno, totalCartao, totalPago, qtdItens, qtdClientes };
+            Object[] objReturn = new Object[] { retorno, totalCartao, totalPago, qtdClientes, qtdItens };
 
             return objReturn;
         }

@@ -151,33 +151,33 @@ namespace LordaRen
 
         public void ConsSituacaoMesa(int intCodigoMesa, ref Modelo.VendaMesaRetorno retorno, int identificacaoDispositivo)
         {
-            string strUnicoOuPEX = "";
-            int _intCodigoGarcom = 1;
+            string situacaoMesa = "";
+            int qtdeCli = 1;
             string cpfCnpjReshop = "";
             double totalPontosRegatadosReshop = 0;
-            var situacao_num = _services.ConsSituacaoMesa(intCodigoMesa, ref strUnicoOuPEX, ref cpfCnpjReshop, ref _intCodigoGarcom, identificacaoDispositivo, ref totalPontosRegatadosReshop);
-            retorno.Retorno = situacao_num;
-            retorno.SituacaoMesa = strUnicoOuPEX;
+            var ret = _services.ConsSituacaoMesa(intCodigoMesa, ref situacaoMesa, ref cpfCnpjReshop, ref qtdeCli, identificacaoDispositivo, ref totalPontosRegatadosReshop);
+            retorno.Retorno = ret;
+            retorno.SituacaoMesa = situacaoMesa;
             retorno.CpfCnpjReshop = cpfCnpjReshop;
             retorno.TotalPontosRegatadosReshop = totalPontosRegatadosReshop;
         }
 
-        public void ConsSituacaoPreVenda(int intCodigoMesa, ref Modelo.VendaMesaRetorno retorno, int identificacaoDispositivo)
+        public void ConsSituacaoPreVenda(int intCodigoPreVenda, ref Modelo.VendaMesaRetorno retorno, int identificacaoDispositivo)
         {
-            string strUnicoOuPEX = "";
+            string situacaoPreVenda = "";
             string cpfCnpjReshop = "";
             string val_vlr_desconto_reshop = "";
             string val_too_promo_code = "";
             string val_vlr_a_resgatar = "";
             string strCpfCnpj = "";
-            int int_cod_garcom = 1;
+            int qtdeCli = 1;
             double totalPontosRegatadosReshop = 0;
-            string email = "";
+            string unicoValPonto = "";
             string unico = "";
             string unicoTransacao = "";
-            bool ret = _services.ConsSituacaoPreVenda(intCodigoMesa, ref strUnicoOuPEX, ref cpfCnpjReshop, ref unico, ref unicoTransacao, ref email, ref val_vlr_desconto_reshop, ref val_too_promo_code, ref val_vlr_a_resgatar, ref int_cod_garcom, identificacaoDispositivo, ref totalPontosRegatadosReshop, ref strCpfCnpj);
+            bool ret = _services.ConsSituacaoPreVenda(intCodigoPreVenda, ref situacaoPreVenda, ref cpfCnpjReshop, ref unico, ref unicoTransacao, ref unicoValPonto, ref val_vlr_desconto_reshop, ref val_too_promo_code, ref val_vlr_a_resgatar, ref qtdeCli, identificacaoDispositivo, ref totalPontosRegatadosReshop, ref strCpfCnpj);
             retorno.Retorno = ret;
-            retorno.SituacaoMesa = strUnicoOuPEX;
+            retorno.SituacaoMesa = situacaoPreVenda;
             retorno.CpfCnpjReshop = cpfCnpjReshop;
             retorno.TotalPontosRegatadosReshop = totalPontosRegatadosReshop;
             retorno.Unico = unico;
@@ -216,7 +216,7 @@ namespace LordaRen
                     produtosEspera = string.Format("<VendaItem>{0}</VendaItem>", produtosEspera);
                     string mensagemErro = "";
 
-                    Boolean disp = _services.DisponibilizarProdutoProducao(
+                    _services.DisponibilizarProdutoProducao(
                         identificacaoDispositivo, codigoMesa, codigoGarcom, produtosEspera, ref mensagemErro);
 
                     if (mensagemErro != null && !mensagemErro.Trim().Equals("")) Log.Salvar("DisponiblizarParaProducao()", "mensagemErro=" + mensagemErro);
