@@ -27,7 +27,7 @@ namespace LordaRen
         private String _stringSeguranca = App.SettingStringSeguranca();
         private LordaRen.RallevelService.IwsDegustservice _iwsRallevelService = new LordaRen.RallevelService.IwsDegustservice();
 
-        public String IdentificaoDispositivo
+        public String IdentificacaoDispositivo
         {
             get
             {
@@ -535,7 +535,7 @@ namespace LordaRen
             {
                 int controle = 0;
                 string caminhoDocFiscal = "";
-                string caminhoDocFiscalContimgencia = "";
+                string caminhoDocFiscalContingencia = "";
                 string mensagemErro = "";
                 int qtdeDanfe = 1;
                 bool novaVenda;
@@ -553,7 +553,7 @@ namespace LordaRen
                                                                    valorTaxaServico, valorDesconto, gorjeta, comprovantes, xml,
                                                                    quantidadeClientes, numPdv, ps_PreVendaComPagamento, ps_VersaoApk, ps_LocalConsumo,
                                                                    ps_AutoAtend, ps_AutoAtendMobile, ps_InfoAdicional, ps_NomeCliente, 
-                                                                   out controle, out caminhoDocFiscal, out caminhoDocFiscalContimgencia
+                                                                   out controle, out caminhoDocFiscal, out caminhoDocFiscalContingencia
                                                                    , out mensagemErro, out qtdeDanfe, out urlQrCode, pb_ValidarUltimoLancamento);
 
                 App.LogSalva(string.Format("GravarFinalizarVenda_caminhoDocFiscal={0}", caminhoDocFiscal));
@@ -605,11 +605,11 @@ namespace LordaRen
 
                 // Same handling for the contingency document path. It runs only if the main
                 // document step left no error.
-                if (mensagemErro.Equals("") && !caminhoDocFiscalContimgencia.Equals(""))
+                if (mensagemErro.Equals("") && !caminhoDocFiscalContingencia.Equals(""))
                 {
                     if (nfEmJSON)
                     {
-                        nfJSON = new ServicesUtil().ObterNFParaImprimir(caminhoDocFiscalContimgencia,
+                        nfJSON = new ServicesUtil().ObterNFParaImprimir(caminhoDocFiscalContingencia,
                                                                         ObterURLWSRallevelMobile(),
                                                                         tipoDispositivo,
                                                                         urlQrCode: urlQrCode);
@@ -619,7 +619,7 @@ namespace LordaRen
                     else
                     {
                         mensagemErro = "Erro ao tentar baixar e converter o PDF para imagem";
-                        string nomeArquivo = caminhoDocFiscalContimgencia.Substring(caminhoDocFiscalContimgencia.LastIndexOf("\\") + 1);
+                        string nomeArquivo = caminhoDocFiscalContingencia.Substring(caminhoDocFiscalContingencia.LastIndexOf("\\") + 1);
                         string urlWSRallevelMobile = ObterURLWSRallevelMobile();
                         string urlOrigemNF = urlWSRallevelMobile.Substring(0, urlWSRallevelMobile.IndexOf("wsRallevel.exe/soap/IwsRallevel")) + "NFCE/" + nomeArquivo;
                         string retornoConversao = "";
@@ -637,7 +637,7 @@ namespace LordaRen
                             retornoConversao = PDFParaIMG(destino + "\\" + nomeArquivo, destino + "\\" + nomeIMG);
                             if (!retornoConversao.Equals("erro"))
                             {
-                                caminhoDocFiscalContimgencia = "/nfe/" + nomeIMG;
+                                caminhoDocFiscalContingencia = "/nfe/" + nomeIMG;
                                 mensagemErro = "";
                             }
                         }
@@ -646,7 +646,7 @@ namespace LordaRen
 
                 retorno.Controle = controle;
                 retorno.CaminhoDocFiscal = caminhoDocFiscal;
-                retorno.CaminhoDocFiscalContingencia = caminhoDocFiscalContimgencia;
+                retorno.CaminhoDocFiscalContingencia = caminhoDocFiscalContingencia;
                 retorno.MsgErro = mensagemErro;
                 retorno.QtdeDanfe = qtdeDanfe;
                 retorno.NFJSON = nfJSON;
@@ -837,8 +837,6 @@ namespace LordaRen
         /// </summary>
         private DateTime dateStrToDateTime(string dateStr)
         {
-            DateTime dt1900 = new DateTime(1900, 1, 1);
-
             int ano, mes, dia;
             ano = int.Parse(dateStr.Substring(0, 4));
             mes = int.Parse(dateStr.Substring(5, 2));
@@ -982,7 +980,6 @@ namespace LordaRen
                     {
                         foreach (DataRow dr in dtsRetorno.Tables[0].Rows)
                         {
-                            GrupoProduto tmp = new LordaRen.Modelo.GrupoProduto(dr);
                             arrRetorno.Add(new LordaRen.Modelo.GrupoProduto(dr));
                         }
                     }
@@ -1003,7 +1000,7 @@ namespace LordaRen
 
         public string ConsPopularGrupoProdutoPorGrupoSimples(int identificacaoDispositivo, int grupo)
         {
-            string retorno2 = "";
+            string retorno = "";
             String retXML = "";
 
             try
@@ -1014,7 +1011,6 @@ namespace LordaRen
 
                 if (!retXML.Equals(""))
                 {
-                    ArrayList arrRetorno = new ArrayList();
                     StringReader xmlStream = new StringReader(retXML);
                     DataSet dtsRetorno = new DataSet();
                     dtsRetorno.ReadXml(xmlStream, XmlReadMode.Auto);
@@ -1024,17 +1020,16 @@ namespace LordaRen
                         {
                             GrupoProduto tmp = new LordaRen.Modelo.GrupoProduto(dr);
 
-                            if (!retorno2.Equals(""))
+                            if (!retorno.Equals(""))
                             {
-                                retorno2 += ",";
+                                retorno += ",";
                             }
-                            retorno2 += tmp.ProdutoCodigo;
+                            retorno += tmp.ProdutoCodigo;
                         }
                     }
 
                     dtsRetorno = null;
                     xmlStream = null;
-                    arrRetorno = null;
                 }
             }
             catch (Exception ex)
@@ -1042,7 +1037,7 @@ namespace LordaRen
                 App.LogSalva(ex);
             }
 
-            return retorno2;
+            return retorno;
         }
 
         public LordaRen.Modelo.ObservacaoProduto[] ConsPopularConfigObsProduto(int identificacaoDispositivo)
@@ -1280,7 +1275,7 @@ namespace LordaRen
                     // Extra card info is looked up only for cards whose situation is "A". A
                     // failure here is logged separately so the status already read is still
                     // returned.
-                    if (situacaoCartao != null && situacaoCartao.Equals("A"))
+                    if (situacaoCartao != null && situacaoCartao.Equals(Cartao.ABERTO))
                     {
                         Cartao[] cartoes = ConsCartao(identificacaoDispositivo, codigoCartao, "", "", 0);
                         if (cartoes != null && cartoes.Length > 0)
@@ -2072,22 +2067,22 @@ namespace LordaRen
                     dtsRetorno.ReadXml(xmlStream, XmlReadMode.Auto);
                     if (dtsRetorno.Tables.Count == 1)
                     {
-                        Finalizador f1 = null;
+                        Finalizador finalizador = null;
                         foreach (DataRow dr in dtsRetorno.Tables[0].Rows)
                         {
-                            f1 = new LordaRen.Modelo.Finalizador(dr, resumido);
+                            finalizador = new LordaRen.Modelo.Finalizador(dr, resumido);
                             // With both flags false every payment type is kept.
                             // semPagamentosEletronicos keeps only types whose TipoEletronico is
                             // "N", and apenasEletronicos keeps only the others.
                             if (((!semPagamentosEletronicos && !apenasEletronicos)
-                                   || (semPagamentosEletronicos && f1.TipoEletronico.Equals("N"))
-                                   || (apenasEletronicos && !f1.TipoEletronico.Equals("N")))
+                                   || (semPagamentosEletronicos && finalizador.TipoEletronico.Equals("N"))
+                                   || (apenasEletronicos && !finalizador.TipoEletronico.Equals("N")))
                                )
                             {
-                                arrRetorno.Add(f1);
+                                arrRetorno.Add(finalizador);
                             }
                         }
-                        f1 = null;
+                        finalizador = null;
                     }
 
                     retorno = (LordaRen.Modelo.Finalizador[])arrRetorno.ToArray(typeof(LordaRen.Modelo.Finalizador));
@@ -2108,32 +2103,32 @@ namespace LordaRen
         public LordaRen.Modelo.Finalizador[] CadastroFinalizador2(int identificacaoDispositivo)
         {
             LordaRen.Modelo.Finalizador[] retorno = new LordaRen.Modelo.Finalizador[0];
-            LordaRen.Modelo.Finalizador[] f1 = new LordaRen.Modelo.Finalizador[0];
-            LordaRen.Modelo.Finalizador[] f2 = new LordaRen.Modelo.Finalizador[0];
+            LordaRen.Modelo.Finalizador[] semEletronicos = new LordaRen.Modelo.Finalizador[0];
+            LordaRen.Modelo.Finalizador[] resumidos = new LordaRen.Modelo.Finalizador[0];
            
             try
             {
-                f1 = CadastroFinalizador(true, false, false, identificacaoDispositivo);
-                f2 = CadastroFinalizador(false, false, true, identificacaoDispositivo);
+                semEletronicos = CadastroFinalizador(true, false, false, identificacaoDispositivo);
+                resumidos = CadastroFinalizador(false, false, true, identificacaoDispositivo);
 
                 object[] dadosFinalizador = new object[2]
                 {
-                    f2,
-                    f1
+                    resumidos,
+                    semEletronicos
                 };
 
                 ArrayList arrRetorno = new ArrayList();
-                // Simplified payment types (f2) come first, followed by the full non-electronic
-                // list (f1). A type present in both appears twice.
+                // Simplified payment types (resumidos) come first, followed by the full non-electronic
+                // list (semEletronicos). A type present in both appears twice.
                 for(int indObjetoPrincipal = 0; indObjetoPrincipal <= 1; indObjetoPrincipal++)
                 {
-                    LordaRen.Modelo.Finalizador[] dadosFInalInterno = (LordaRen.Modelo.Finalizador[])(dadosFinalizador[indObjetoPrincipal]);
+                    LordaRen.Modelo.Finalizador[] dadosFinalInterno = (LordaRen.Modelo.Finalizador[])(dadosFinalizador[indObjetoPrincipal]);
 
-                    if(dadosFInalInterno != null)
+                    if(dadosFinalInterno != null)
                     {
-                        for(int indObjetoSecundario = 0; indObjetoSecundario < dadosFInalInterno.Length; indObjetoSecundario++)
+                        for(int indObjetoSecundario = 0; indObjetoSecundario < dadosFinalInterno.Length; indObjetoSecundario++)
                         {
-                            arrRetorno.Add(dadosFInalInterno[indObjetoSecundario]);
+                            arrRetorno.Add(dadosFinalInterno[indObjetoSecundario]);
                         }
                     }
                 }
@@ -2431,7 +2426,7 @@ namespace LordaRen
             {
                 PDFConvert pdfConverter = new PDFConvert();                
 
-                GhostScriptRevision gs = pdfConverter.GetRevision();                
+                pdfConverter.GetRevision();                
 
                 pdfConverter.Convert(caminhoPDF, caminhoIMG);
 
@@ -2546,18 +2541,18 @@ namespace LordaRen
 
         public List<ConsItemPreVenda> ConsItensPreVenda(int pi_PocketID, int pi_PreVenda)
         {
-            string retorno = "";
-            List<ConsItemPreVenda> retorno2 = new List<ConsItemPreVenda>();
+            string retJSON = "";
+            List<ConsItemPreVenda> retorno = new List<ConsItemPreVenda>();
 
             try
             {
-                bool foiConectado = _iwsRallevelService.ConsItensPreVenda(_stringSeguranca, pi_PocketID, pi_PreVenda, ref retorno, true);
+                bool foiConectado = _iwsRallevelService.ConsItensPreVenda(_stringSeguranca, pi_PocketID, pi_PreVenda, ref retJSON, true);
                 if (!foiConectado)
-                    retorno = "";
+                    retJSON = "";
 
-                if (!retorno.Equals(""))
+                if (!retJSON.Equals(""))
                 {
-                    retorno2 =  JsonConvert.DeserializeObject<List<ConsItemPreVenda>>(retorno);
+                    retorno =  JsonConvert.DeserializeObject<List<ConsItemPreVenda>>(retJSON);
                 }
             }
             catch (Exception ex)
@@ -2565,7 +2560,7 @@ namespace LordaRen
                 App.LogSalva(ex);
             }
 
-            return retorno2;
+            return retorno;
         }
 
         public int CadastrarPocket(string serialPocket)
@@ -2659,11 +2654,11 @@ namespace LordaRen
                         qrLinxConfig.Loja.Cep = docLoja.GetElementsByTagName("CEP")[0].InnerText;
                         qrLinxConfig.Loja.Cidade = docLoja.GetElementsByTagName("CIDADE")[0].InnerText;
                         qrLinxConfig.Loja.Estado = docLoja.GetElementsByTagName("ESTADO")[0].InnerText;                        
-                        XmlDocument docFiinalizador = new XmlDocument();
-                        docFiinalizador.LoadXml(string.Format("<Finalizador>{0}</Finalizador>", doc.GetElementsByTagName("Finalizador")[0].InnerXml));
-                        qrLinxConfig.Finalizador = new         QRLinxConfigFinalizador();
-                        qrLinxConfig.Finalizador.Codigo = docFiinalizador.GetElementsByTagName("Codigo")[0].InnerText;
-                        qrLinxConfig.Finalizador.Nome = docFiinalizador.GetElementsByTagName("Nome")[0].InnerText;
+                        XmlDocument docFinalizador = new XmlDocument();
+                        docFinalizador.LoadXml(string.Format("<Finalizador>{0}</Finalizador>", doc.GetElementsByTagName("Finalizador")[0].InnerXml));
+                        qrLinxConfig.Finalizador = new QRLinxConfigFinalizador();
+                        qrLinxConfig.Finalizador.Codigo = docFinalizador.GetElementsByTagName("Codigo")[0].InnerText;
+                        qrLinxConfig.Finalizador.Nome = docFinalizador.GetElementsByTagName("Nome")[0].InnerText;
                         qrLinxConfig.Url = doc.GetElementsByTagName("Url")[0].InnerText;
                         qrLinxConfig.HashToken = doc.GetElementsByTagName("HashToken")[0].InnerText;
                         qrLinxConfig.Ambiente = doc.GetElementsByTagName("Ambiente")[0].InnerText;

@@ -67,10 +67,10 @@ namespace LordaRen.Modelo
         /// The argument order differs from the field order: the error message comes third and the
         /// contingency path last.
         /// </summary>
-        public FinalizarVendaRetorno(int controle, string caminhoDocFiscal, string msgErro, string caminhoDocFiscalContignencia) {
+        public FinalizarVendaRetorno(int controle, string caminhoDocFiscal, string msgErro, string caminhoDocFiscalContingencia) {
             _controle = controle;
             _caminhoDocFiscal = caminhoDocFiscal;
-            _caminhoDocFiscalContingencia = caminhoDocFiscalContignencia;
+            _caminhoDocFiscalContingencia = caminhoDocFiscalContingencia;
             _msgErro = msgErro;
         }
 
