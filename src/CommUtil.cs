@@ -11,16 +11,15 @@ namespace LordaRen
         public static string HTTP_METHOD_POST = "POST";
         public static string HTTP_METHOD_GET = "GET";
 
-        public static string CapturaHttp(string pstrUrl, string pstrMethod, string pstrPostData, string strEnconding = "iso-8859-1")
+        public static string CapturaHttp(string pstrUrl, string pstrMethod, string pstrPostData, string strEncoding = "iso-8859-1")
         {
             string strRetorno = "";
             HttpWebRequest objRequest;
             HttpWebResponse objResponse;
 
-            Uri lstrResquestURI;
             StreamReader objSR;
             Stream objS;
-            string teste = "";
+            string resposta = "";
 
 
             Uri objUriFinal = new Uri(pstrUrl);
@@ -35,8 +34,7 @@ namespace LordaRen
 
                 if (!pstrPostData.Equals(""))
                 {
-                    string x = pstrPostData;
-                    byte[] data = System.Text.Encoding.GetEncoding(strEnconding).GetBytes(x);
+                    byte[] data = System.Text.Encoding.GetEncoding(strEncoding).GetBytes(pstrPostData);
 
                     objRequest.ContentType = "application/x-www-form-urlencoded";
                     objRequest.ContentLength = data.Length;
@@ -47,13 +45,12 @@ namespace LordaRen
                 }
 
                 objResponse = (HttpWebResponse)objRequest.GetResponse();
-                lstrResquestURI = objResponse.ResponseUri;
 
                 objS = objResponse.GetResponseStream();
                 if (objS != null)
                 {
-                    objSR = new StreamReader(objS, System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(objResponse.CharacterSet) ? strEnconding : objResponse.CharacterSet));
-                    teste = teste + objSR.ReadToEnd();
+                    objSR = new StreamReader(objS, System.Text.Encoding.GetEncoding(string.IsNullOrEmpty(objResponse.CharacterSet) ? strEncoding : objResponse.CharacterSet));
+                    resposta = resposta + objSR.ReadToEnd();
                     objSR.Close();
                     objSR = null;
                 }
@@ -62,7 +59,7 @@ namespace LordaRen
                 objRequest = null;
             }
 
-            strRetorno = teste;
+            strRetorno = resposta;
             return strRetorno;
         }
 

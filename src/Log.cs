@@ -552,9 +552,9 @@ namespace LordaRen
 
             if (System.IO.File.Exists(System.IO.Path.Combine(path, retorno)))
             {
-                bool flag = false;
+                bool nomeEncontrado = false;
                 int i = 0;
-                while (!flag)
+                while (!nomeEncontrado)
                 {
                     FileInfo info = new FileInfo(System.IO.Path.Combine(path, retorno));
                     if (info.Length >= maxSize)
@@ -564,12 +564,12 @@ namespace LordaRen
                         retorno = strFileName + "." + strFileExt;
                         if (!System.IO.File.Exists(System.IO.Path.Combine(path, retorno)))
                         {
-                            flag = true;
+                            nomeEncontrado = true;
                         }
                     }
                     else
                     {
-                        flag = true;
+                        nomeEncontrado = true;
                     }
                 }
             }
@@ -619,7 +619,6 @@ namespace LordaRen
             var arquivos = new DirectoryInfo(strPath);
             long reduceSize = maxSizeDir / 2; // quando atingir o tamanho máximo,
                                               // remove os arquivos mais antigos na metade
-            var sortedFiles = arquivos.EnumerateFiles("*", SearchOption.TopDirectoryOnly).OrderBy(f => f.LastWriteTime);
             long totalSize = arquivos.EnumerateFiles("*", SearchOption.TopDirectoryOnly).Sum(fi => fi.Length);
             if (totalSize > maxSizeDir)
             {

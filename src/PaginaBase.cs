@@ -9,7 +9,7 @@ namespace LordaRen
         {
             if (Request.Params[name] != null)
             {
-                return (Request.Params[name].ToString());
+                return Request.Params[name];
             }
             else return defaultValue;
         }

@@ -149,7 +149,7 @@ namespace LordaRen
             int CodigoItemPromocaoVO = 0;
             float ValorDesconto = 0;
 
-            int intDpi = 0, intTrp = 0, intTpvCopdigo = 0;
+            int intDpi = 0, intTrp = 0, intTpvCodigo = 0;
             string strVitEspProd = "", CodCampanhaReshop = "", NomeCampanhaReshop = "", DescCampanhaReshop = "";
             ComposicaoProdutoItem[] objComposicao = null;
 
@@ -164,7 +164,7 @@ namespace LordaRen
 
                 intDpi = item.Dpi;
                 intTrp = item.Trp;
-                intTpvCopdigo = item.TpvCodigo;
+                intTpvCodigo = item.TpvCodigo;
                 strVitEspProd = item.VitEsperaProd;
                 CodCampanhaReshop = item.CodCampanhaReshop;
                 NomeCampanhaReshop = item.NomeCampanhaReshop;
@@ -183,7 +183,7 @@ namespace LordaRen
                 // always send TPV code 0.
                 intDpi = Convert.ToInt32(itemVO.DPICodigo);
                 intTrp = Convert.ToInt32(itemVO.TRPCodigo);
-                intTpvCopdigo = 0;
+                intTpvCodigo = 0;
                 strVitEspProd = itemVO.VitEsperaProd;
                 CodCampanhaReshop = itemVO.CodCampanhaReshop;
                 NomeCampanhaReshop = itemVO.NomeCampanhaReshop;
@@ -205,28 +205,18 @@ namespace LordaRen
                 int i = 0;
                 foreach (XmlNode objItem in objItens)
                 {
-                    string strCompostoPrincipal = Convert.ToString(objItem["VIT_COMPOSTOPRINCIPAL"].InnerText);
+                    string strCompostoPrincipal = objItem["VIT_COMPOSTOPRINCIPAL"].InnerText;
                     // The parent row is left out because it is recorded separately under
                     // intNumeroLancamentoPrincipal.
                     if (!strCompostoPrincipal.Equals("S"))
                     {
                         int intProduto = Convert.ToInt32(objItem["PRO_CODIGO"].InnerText);
                         int intNivel = Convert.ToInt32(objItem["PNI_NIVEL"].InnerText);
-                        string strVlrPO = Convert.ToString(objItem["VIT_VLRUNIT"].InnerText);
+                        string strVlrPO = objItem["VIT_VLRUNIT"].InnerText;
                         double dblQuantidade = Convert.ToDouble(objItem["VIT_QTDE"].InnerText);
                         int intComposto = Convert.ToInt32(objItem["VIT_COMPOSTO"].InnerText);
-                        string strCompostoTipo = Convert.ToString(objItem["VIT_COMPOSTOTIPO"].InnerText);
-                        string strCopCodigo = Convert.ToString(objItem["COP_CODIGO"].InnerText);
-                        //PROMOCAO
-                        int intCodigoPromocao = CodigoPromocao;
-                        int intCodigoItemPromocao = CodigoItemPromocao;
-                        int intCodigoItemPromocaoVO = CodigoItemPromocaoVO;
-                        float valorDesconto = ValorDesconto;
-
-                        string varCodCampanhaReshop = CodCampanhaReshop;
-                        string varNomeCampanhaReshop = NomeCampanhaReshop;
-                        string varDescCampanhaReshop = DescCampanhaReshop;
-
+                        string strCompostoTipo = objItem["VIT_COMPOSTOTIPO"].InnerText;
+                        string strCopCodigo = objItem["COP_CODIGO"].InnerText;
                         //OBSERVACAO (BUFFET)
                         string varVitObservacao = "";
                         int[] intObsCodigos = null;
@@ -242,8 +232,8 @@ namespace LordaRen
                         // Components are never combined, so the combination fields are passed as 0
                         // and "0", and the trailing loyalty parameters take their defaults.
                         strXmlComposicao += GeraXMLLancamentoItem(intNumeroLancamento, intProduto, intNivel, strVlrPO, dblQuantidade, varVitObservacao,
-                           0, "0", intComposto, strCompostoPrincipal, strCompostoTipo, intDpi, intTrp, intObsCodigos, intNumeroLancamentoPrincipal, intTpvCopdigo, strVitEspProd, strCopCodigo,
-                            intCodigoPromocao, intCodigoItemPromocao, intCodigoItemPromocaoVO, valorDesconto, varCodCampanhaReshop, varNomeCampanhaReshop, varDescCampanhaReshop);
+                           0, "0", intComposto, strCompostoPrincipal, strCompostoTipo, intDpi, intTrp, intObsCodigos, intNumeroLancamentoPrincipal, intTpvCodigo, strVitEspProd, strCopCodigo,
+                            CodigoPromocao, CodigoItemPromocao, CodigoItemPromocaoVO, ValorDesconto, CodCampanhaReshop, NomeCampanhaReshop, DescCampanhaReshop);
                     }
                 }
             }

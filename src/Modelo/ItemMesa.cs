@@ -63,14 +63,14 @@ namespace LordaRen.Modelo
             this.Total = (Convert.ToDouble(drw[CAMPO_DATASET_VIT_VLRUNIT]) * Convert.ToDouble(drw[CAMPO_DATASET_VIT_QTDE])).ToString("###,###,##0.00");
             // Only the exact text "S" marks the item as cancelled; null or any other value means
             // active.
-            this.ItemCancelado = Convert.ToString(drw[CAMPO_DATASET_VIT_CANCELADO]) == "S" ? true : false;
+            this.ItemCancelado = Convert.ToString(drw[CAMPO_DATASET_VIT_CANCELADO]) == "S";
             // Unlike the Reshop columns there is no DBNull check here, so a null subtotal throws.
             this.SubTotal = Convert.ToDouble(drw["VIT_SUBTOTAL"]);
             // The Reshop discount and points default to 0 when null.
             this.VlrDesctoReshop = drw["VIT_VLRDESCTORESHOP"] is DBNull ? 0 : Convert.ToDouble(drw["VIT_VLRDESCTORESHOP"]);
             this.ProdResgReshop = Convert.ToString(drw["VIT_PRODRESGRESHOP"]);
             this.VlrPontoResgReshop = drw["VIT_VLRPONTORESGRESHOP"] is DBNull ? 0 : Convert.ToInt32(drw["VIT_VLRPONTORESGRESHOP"]);
-            this.EnviarReshop = Convert.ToString(drw[CAMPO_DATASET_ENVIARRESHOP]) == "S" ? true : false;
+            this.EnviarReshop = Convert.ToString(drw[CAMPO_DATASET_ENVIARRESHOP]) == "S";
             this.VirNumLanctoPrincipal = Convert.ToString(drw[CAMPO_DATASET_VIT_NUMLANCTOPRINCIPAL]);
         }
     }

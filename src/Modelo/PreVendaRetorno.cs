@@ -33,16 +33,16 @@ namespace LordaRen.Modelo
             }
         }
 
-        private string _msgXMLDemVenda = "";
+        private string _xmlDemVenda = "";
         public string XMLDemVenda
         {
             get
             {
-                return _msgXMLDemVenda;
+                return _xmlDemVenda;
             }
             set
             {
-                _msgXMLDemVenda = value;
+                _xmlDemVenda = value;
             }
         }
 
@@ -60,7 +60,7 @@ namespace LordaRen.Modelo
         {
             this._controle = controle;
             this._msgErro = msgErro;
-            this._msgXMLDemVenda = xmlDemVenda;
+            this._xmlDemVenda = xmlDemVenda;
         }
         
         public void SetXmlToObjectRetornoPreVendaRetorno(string xml)
