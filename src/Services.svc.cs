@@ -2118,8 +2118,8 @@ namespace LordaRen
                 };
 
                 ArrayList arrRetorno = new ArrayList();
-                // Simplified payment types (resumidos) come first, followed by the full non-electronic
-                // list (semEletronicos). A type present in both appears twice.
+                // Simplified payment types (resumidos) come first, followed by the full
+                // non-electronic list (semEletronicos). A type present in both appears twice.
                 for(int indObjetoPrincipal = 0; indObjetoPrincipal <= 1; indObjetoPrincipal++)
                 {
                     LordaRen.Modelo.Finalizador[] dadosFinalInterno = (LordaRen.Modelo.Finalizador[])(dadosFinalizador[indObjetoPrincipal]);
